@@ -7,5 +7,11 @@ namespace GridInTab
     /// </summary>
     public partial class App : Application
     {
+        protected override void OnStartup(StartupEventArgs e)
+        {
+            base.OnStartup(e);
+            // Window1 opens through StartupUri; Window2 opens beside it.
+            new Window2().Show();
+        }
     }
 }
